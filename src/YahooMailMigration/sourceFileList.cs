@@ -60,4 +60,13 @@ namespace YahooMailMigration
         public string Status { get => Status1; set => this.Status1 = value; }
         public List<SavingTaskLog> TaskLog { get => TaskLog1; set => this.TaskLog1 = value; }
     }
+    public class clsDateFilter
+    {
+    }
+    public class clsItemFilter
+    {
+    }
+    public class SavingTaskLog
+    {
+    }
 }
