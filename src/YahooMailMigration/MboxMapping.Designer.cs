@@ -58,8 +58,7 @@ namespace YahooMailMigration
         }
         private void Btn_OK_Click(object sender, EventArgs e)
         {
-            string selectedMailbox = this.cmb_Mailbox.Text;
-            OutlookMappingText = selectedMailbox;
+            OutlookMappingText = cmb_Mailbox.Text;
             if (!string.IsNullOrEmpty(OutlookMappingText))
             {
                 NodeData.Mailbox = OutlookMappingText;
