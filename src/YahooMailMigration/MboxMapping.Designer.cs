@@ -13,8 +13,8 @@ namespace YahooMailMigration
         private System.Windows.Forms.ComboBox cmb_Mailbox;
         private System.Windows.Forms.Button btn_Save;
         private System.Windows.Forms.Button btn_close;
-        private System.Windows.Forms.Label pic_OLook;
-        private System.Windows.Forms.Label pic_Mbox;
+        private System.Windows.Forms.Label lbl_OLook;
+        private System.Windows.Forms.Label lbl_Mbox;
         private sourceFileList nodeData;
         private List<clsFolderList> folderList;
         private bool changeActionValue;
@@ -81,8 +81,8 @@ namespace YahooMailMigration
             this.cmb_Mailbox = new System.Windows.Forms.ComboBox();
             this.btn_Save = new System.Windows.Forms.Button();
             this.btn_close = new System.Windows.Forms.Button();
-            this.pic_Mbox = new System.Windows.Forms.Label();
-            this.pic_OLook = new System.Windows.Forms.Label();
+            this.lbl_Mbox = new System.Windows.Forms.Label();
+            this.lbl_OLook = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // lbl_Mailbox
@@ -210,25 +210,25 @@ namespace YahooMailMigration
             this.btn_close.UseVisualStyleBackColor = false;
             this.btn_close.Click += new System.EventHandler(this.Btn_close_Click);
             // 
-            // pic_Mbox
+            // lbl_Mbox
             // 
-            this.pic_Mbox.AutoSize = true;
-            this.pic_Mbox.Location = new System.Drawing.Point(12, 88);
-            this.pic_Mbox.Name = "pic_Mbox";
-            this.pic_Mbox.Size = new System.Drawing.Size(77, 13);
-            this.pic_Mbox.TabIndex = 4;
-            this.pic_Mbox.Text = "Microsoft Exchange";
-            this.pic_Mbox.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_Mbox.AutoSize = true;
+            this.lbl_Mbox.Location = new System.Drawing.Point(12, 88);
+            this.lbl_Mbox.Name = "lbl_Mbox";
+            this.lbl_Mbox.Size = new System.Drawing.Size(77, 13);
+            this.lbl_Mbox.TabIndex = 4;
+            this.lbl_Mbox.Text = "Microsoft Exchange";
+            this.lbl_Mbox.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // pic_OLook
+            // lbl_OLook
             // 
-            this.pic_OLook.AutoSize = true;
-            this.pic_OLook.Location = new System.Drawing.Point(12, 39);
-            this.pic_OLook.Name = "pic_OLook";
-            this.pic_OLook.Size = new System.Drawing.Size(57, 13);
-            this.pic_OLook.TabIndex = 3;
-            this.pic_OLook.Text = "Outlook PST";
-            this.pic_OLook.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_OLook.AutoSize = true;
+            this.lbl_OLook.Location = new System.Drawing.Point(12, 39);
+            this.lbl_OLook.Name = "lbl_OLook";
+            this.lbl_OLook.Size = new System.Drawing.Size(57, 13);
+            this.lbl_OLook.TabIndex = 3;
+            this.lbl_OLook.Text = "Outlook PST";
+            this.lbl_OLook.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // MboxMapping
             // 
@@ -237,8 +237,8 @@ namespace YahooMailMigration
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(361, 193);
             this.Controls.Add(this.cmb_Mailbox);
-            this.Controls.Add(this.pic_Mbox);
-            this.Controls.Add(this.pic_OLook);
+            this.Controls.Add(this.lbl_Mbox);
+            this.Controls.Add(this.lbl_OLook);
             this.Controls.Add(this.txt_PSTPath);
             this.Controls.Add(this.btn_close);
             this.Controls.Add(this.btn_Save);
